@@ -4,14 +4,6 @@ using Java.Interop;
 
 namespace syriMex
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioGCMRegistrationInterface']"
-	[Register ("com/dalrivio/android/dalriVioGCMRegistrationInterface", DoNotGenerateAcw=true)]
-	public partial interface IEMMaGCMRegistrationInterface {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioGCMRegistrationInterface']/method[@name='onGCMRegister' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onGCMRegister", "(Ljava/lang/String;)V", "GetOnGCMRegister_Ljava_lang_String_Handler:syriMex.IEMMaGCMRegistrationInterfaceInvoker, bellaNex")]
-		void OnGCMRegister (string p0);
-	}
-
 	/// <summary>
 	/// Invoker that wraps a Java object implementing the registration interface; it has the same
 	/// handle-check and class-reference rules as the other invokers.

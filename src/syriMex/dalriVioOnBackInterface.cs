@@ -5,14 +5,6 @@ using Java.Interop;
 using Android.Content;
 namespace syriMex
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioOnBackInterface']"
-	[Register ("com/dalrivio/android/dalriVioOnBackInterface", DoNotGenerateAcw=true)]
-	public partial interface IEMMaOnBackInterface : global::Java.IO.ISerializable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioOnBackInterface']/method[@name='onBack' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onBack", "(Landroid/content/Context;)V", "GetOnBack_Landroid_content_Context_Handler:syriMex.IEMMaOnBackInterfaceInvoker, bellaNex")]
-		void OnBack (global::Android.Content.Context p0);
-	}
-
 	/// <summary>
 	/// Invoker for the back-navigation interface, which also extends Java's Serializable interface,
 	/// so wrapped objects also satisfy ISerializable.

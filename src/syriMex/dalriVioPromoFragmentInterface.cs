@@ -4,14 +4,6 @@ using Java.Interop;
 
 namespace syriMex
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioPromoFragmentInterface']"
-	[Register ("com/dalrivio/android/dalriVioPromoFragmentInterface", DoNotGenerateAcw=true)]
-	public partial interface IEMMaPromoFragmentInterface {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalrivio.android']/interface[@name='dalriVioPromoFragmentInterface']/method[@name='onAddeMMaTab' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.Integer']]"
-		[Register ("onAddeMMaTab", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;)V", "GetOnAddeMMaTab_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Integer_Handler:syriMex.IEMMaPromoFragmentInterfaceInvoker, bellaNex")]
-		void OnAddeMMaTab (string p0, string p1, string p2, global::Java.Lang.Integer p3);
-	}
-
 	/// <summary>
 	/// Invoker for the promo tab interface; its one method takes three strings and a boxed Java
 	/// Integer.
