@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IO.Dalrivio.Android.Interfaces;
 using IO.Dalrivio.Android.Model;
 using syriMex;
 
@@ -16,5 +17,11 @@ namespace bellaNex.Tests {
 		public readonly List<string> Clicks = new List<string> ();
 
 		public void OneMMaWebviewClick (string p0) => Clicks.Add (p0);
+	}
+
+	class RuleHandler : Java.Lang.Object, IEMMARuleHandler {
+		public readonly List<DALRIVIORule> Rules = new List<DALRIVIORule> ();
+
+		public void OnRuleReceived (DALRIVIORule p0) => Rules.Add (p0);
 	}
 }
