@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Android.Content;
 using IO.Dalrivio.Android.Interfaces;
 using IO.Dalrivio.Android.Model;
 using syriMex;
@@ -23,5 +24,22 @@ namespace bellaNex.Tests {
 		public readonly List<DALRIVIORule> Rules = new List<DALRIVIORule> ();
 
 		public void OnRuleReceived (DALRIVIORule p0) => Rules.Add (p0);
+	}
+
+	class NotShowCallback : Java.Lang.Object, DalriVioRate.INotShowCallback {
+		public int Calls;
+
+		public void Then () => Calls++;
+	}
+
+	class Dialog : Java.Lang.Object, IDialogInterface {
+	}
+
+	class DialogListener : Java.Lang.Object, IDialogInterfaceOnCancelListener, IDialogInterfaceOnClickListener {
+		public readonly List<string> Heard = new List<string> ();
+
+		public void OnCancel (IDialogInterface dialog) => Heard.Add ($"cancel {dialog}");
+
+		public void OnClick (IDialogInterface dialog, int which) => Heard.Add ($"click {dialog} {which}");
 	}
 }
