@@ -227,9 +227,9 @@ namespace Java.Interop {
 			var cls = Sdk (name, "java/lang/Enum");
 			var all = constants.Split (' ').Select ((c, i) => cls.Statics [c] = new JObject (cls, c) { ["ordinal"] = i }).ToArray ();
 			var array = "[L" + name + ";";
-			cls.M ("values", "()" + array, (o, a) => new JObject (Class (array), all.ToArray<object> ()), true)
+			cls.M ("values", "()" + array, (o, a) => new JObject (Class (array), all.ToArray<object> ()))
 				.M ("valueOf", "(Ljava/lang/String;)L" + name + ";", (o, a) => cls.Statics.TryGetValue (Text (a [0]) ?? "", out var constant) ? constant
-					: throw Throw ("java/lang/IllegalArgumentException", "No enum constant " + name.Replace ('/', '.').Replace ('$', '.') + "." + Text (a [0])), true);
+					: throw Throw ("java/lang/IllegalArgumentException", "No enum constant " + name.Replace ('/', '.').Replace ('$', '.') + "." + Text (a [0])));
 		}
 
 		static object Keep (JObject o, string list, object item)

@@ -57,9 +57,9 @@ namespace Java.Interop {
 				: Super?.Find (name, signature) ?? Interfaces.Select (i => i.Find (name, signature)).FirstOrDefault (f => f != null);
 
 		/// <summary>Adds a method; a method of an SDK class writes its journal line when called.</summary>
-		public JClass M (string name, string signature, Func<JObject, object[], object> body, bool isStatic = false)
+		public JClass M (string name, string signature, Func<JObject, object[], object> body)
 		{
-			Methods [name + signature] = new JMethod (this, name, signature, body, isStatic, IsSdk ? SimpleName : null);
+			Methods [name + signature] = new JMethod (this, name, signature, body, IsSdk ? SimpleName : null);
 			return this;
 		}
 	}
@@ -67,18 +67,16 @@ namespace Java.Interop {
 	internal sealed class JMethod {
 		public readonly JClass Owner;
 		public readonly string Name, Signature, Journal;
-		public readonly bool IsStatic;
 		public readonly Func<JObject, object[], object> Body;
 		public readonly List<char> Parameters = new List<char> ();
 		public readonly char Return;
 
-		public JMethod (JClass owner, string name, string signature, Func<JObject, object[], object> body, bool isStatic, string journal)
+		public JMethod (JClass owner, string name, string signature, Func<JObject, object[], object> body, string journal)
 		{
 			Owner = owner;
 			Name = name;
 			Signature = signature;
 			Body = body;
-			IsStatic = isStatic;
 			Journal = journal;
 			int i = 1;
 			for (; signature [i] != ')'; i++) {
@@ -119,7 +117,7 @@ namespace Java.Interop {
 			DefineSdk ();
 		}
 
-		/// <summary>One line a call that reached a Java method of an SDK class.</summary>
+		/// <summary>One line for each call that reached a Java method of an SDK class.</summary>
 		public static IReadOnlyList<string> Journal => journal;
 
 		/// <summary>A local reference to a new Java object, made as Java code would make it. New of an
@@ -158,8 +156,8 @@ namespace Java.Interop {
 			return classes [name] = cls;
 		}
 
-		internal static JClass Interface (string name, params string[] interfaces) =>
-			Define (name, null, false, interfaces, true);
+		internal static JClass Interface (string name) =>
+			Define (name, null, false, new string [0], true);
 
 		internal static JObject Construct (JClass cls, string signature, params object[] args)
 		{
@@ -202,8 +200,6 @@ namespace Java.Interop {
 				throw (Exception) GetObject (NewRef (e.Throwable, false), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Throwable));
 			}
 		}
-
-		internal static void Boundary (Action body) => Boundary<object> (() => { body (); return null; });
 
 		// References
 
