@@ -1,4 +1,5 @@
 using Android.App;
+using IO.Dalrivio.Android.Controllers;
 using IO.Dalrivio.Android.Exceptions;
 using IO.Dalrivio.Android.Formats;
 using IO.Dalrivio.Android.Model;
@@ -49,6 +50,24 @@ namespace bellaNex.Tests {
 			public override string GetKeyValue (ServerKey p0) => "fixed " + p0;
 		}
 
+		class AppController : DALRIVIOController {
+			public AppController (Activity activity, dalriVio.Configuration configuration) : base (activity, configuration)
+			{
+			}
+		}
+
+		class AppCampaignController : DALRIVIOCampaignController {
+			public AppCampaignController (DALRIVIOWebViewController webViewController) : base (webViewController)
+			{
+			}
+		}
+
+		class AppRate : DalriVioRate {
+			public AppRate (Activity activity) : base (activity)
+			{
+			}
+		}
+
 		class ExpiredKeyException : DALRIVIOSessionKeyException {
 			public ExpiredKeyException (string message) : base (message)
 			{
@@ -89,6 +108,28 @@ namespace bellaNex.Tests {
 			var value = JavaVM.Call (keys, "getKeyValue", "(Lcom/dalrivio/android/dalriVioServerKeys$ServerKey;)Ljava/lang/String;", DalriVioServerKeys.ServerKey.Token);
 
 			Assert.Equal ("fixed TOKEN", value);
+		}
+
+		[Fact]
+		public void SubclassesWithoutOverridesReachTheSdkMethods ()
+		{
+			var activity = new Activity ();
+			var controller = new AppController (activity, Host.New<dalriVio.Configuration> ("com/dalrivio/android/dalriVio$Configuration"));
+			var campaigns = new AppCampaignController (new DALRIVIOWebViewController ());
+			var banner = new BannerListener ();
+			var rate = new AppRate (activity);
+
+			controller.CurrentActivity = activity;
+			controller.ShowCampaign (Host.New<DALRIVIOCampaign> ("io/dalrivio/android/model/DALRIVIOCampaign"));
+			campaigns.AddBannerListener (banner);
+			campaigns.OnBannerShow (true);
+
+			Assert.Same (activity, controller.CurrentActivity);
+			Assert.IsType<DALRIVIODevice> (controller.Device);
+			Assert.True (controller.CloseAdBall ().BooleanValue ());
+			Assert.IsType<DALRIVIOStripController> (campaigns.StripController);
+			Assert.Equal (new [] { true }, banner.Shown);
+			Assert.Same (rate, rate.SetActivityOnResultCode (3).Init ());
 		}
 
 		[Fact]
