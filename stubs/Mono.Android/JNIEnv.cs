@@ -91,7 +91,6 @@ namespace Android.Runtime {
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (IntPtr) JavaVM.Call (jobject, jmethod, true, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) JavaVM.Call (jobject, jmethod, true, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (bool) JavaVM.Call (jobject, jmethod, true, parms);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) JavaVM.Call (jobject, jmethod, true, parms);
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.Call (jobject, jmethod, false, parms);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.Call (jobject, jmethod, false, parms);

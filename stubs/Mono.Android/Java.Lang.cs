@@ -133,21 +133,12 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Object {
-		static IntPtr class_ref, id_intValue;
-
 		public Integer (int value) : base ("(I)V", new JValue (value))
 		{
 		}
 
 		Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
-		}
-
-		public int IntValue ()
-		{
-			if (id_intValue == IntPtr.Zero)
-				id_intValue = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Integer", ref class_ref), "intValue", "()I");
-			return JNIEnv.CallIntMethod (Handle, id_intValue);
 		}
 	}
 }

@@ -21,9 +21,7 @@ namespace Java.Interop {
 			var boolean = Define ("java/lang/Boolean", "java/lang/Object").M ("booleanValue", "()Z", (o, a) => o.Value);
 			boolean.Statics ["TRUE"] = new JObject (boolean, true);
 			boolean.Statics ["FALSE"] = new JObject (boolean, false);
-			Define ("java/lang/Integer", "java/lang/Object")
-				.M ("<init>", "(I)V", (o, a) => o.Value = a [0])
-				.M ("intValue", "()I", (o, a) => o.Value);
+			Define ("java/lang/Integer", "java/lang/Object").M ("<init>", "(I)V", (o, a) => o.Value = a [0]);
 			Define ("java/lang/Enum", "java/lang/Object");
 			Define ("java/lang/Throwable", "java/lang/Object")
 				.M ("<init>", "(Ljava/lang/String;)V", (o, a) => o ["message"] = a [0])
