@@ -183,7 +183,7 @@ namespace Java.Interop {
 			Invoke (Resolve (self, name, signature), self, args);
 
 		static JMethod Resolve (JObject self, string name, string signature) =>
-			(self ?? throw Throw ("java/lang/NullPointerException", name)).Class.Find (name, signature) ?? throw Throw ("java/lang/NoSuchMethodError", name + signature);
+			Method ((self ?? throw Throw ("java/lang/NullPointerException", name)).Class, name, signature);
 
 		static JMethod Method (JClass cls, string name, string signature) =>
 			cls.Find (name, signature) ?? throw Throw ("java/lang/NoSuchMethodError", cls.Name + "." + name + signature);
