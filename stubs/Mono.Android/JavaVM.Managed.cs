@@ -153,7 +153,7 @@ namespace Java.Interop {
 				return cls;
 			cls = Define (iface.Name + "$Proxy", "java/lang/Object", iface.Name);
 			foreach (var m in iface.Methods.Values)
-				cls.Methods [m.Name + m.Signature] = new JMethod (cls, m.Name, m.Signature, (o, a) => null, iface.SimpleName);
+				cls.Methods [m.Name + m.Signature] = new JMethod (cls, m.Name, m.Signature, None, iface.SimpleName);
 			return cls;
 		}
 	}
