@@ -67,66 +67,66 @@ namespace syriMex {
 		/// and write settings under the same keys.
 		/// </summary>
 		[Register ("kDALRIVIOUndefinedKey")]
-		public const string KEMMAUndefinedKey = (string) "Undefined";
+		public const string KEMMAUndefinedKey = "Undefined";
 		[Register ("kLastTimeKey")]
-		public const string KLastTimeKey = (string) "dalriVio_LastTime_Key";
+		public const string KLastTimeKey = "dalriVio_LastTime_Key";
 		[Register ("keMMaActive")]
-		public const string KeMMaActive = (string) "dalriVio_Is_Active";
+		public const string KeMMaActive = "dalriVio_Is_Active";
 		[Register ("keMMaAlreadyStarted")]
-		public const string KeMMaAlreadyStarted = (string) "dalriVio_Already_Started";
+		public const string KeMMaAlreadyStarted = "dalriVio_Already_Started";
 		[Register ("keMMaApiKey")]
-		public const string KeMMaApiKey = (string) "dalriVio_Api_Key";
+		public const string KeMMaApiKey = "dalriVio_Api_Key";
 		[Register ("keMMaApiUser")]
-		public const string KeMMaApiUser = (string) "dalriVio_Api_User";
+		public const string KeMMaApiUser = "dalriVio_Api_User";
 		[Register ("keMMaC2DMStartClassFile")]
-		public const string KeMMaC2DMStartClassFile = (string) "dalriVioC2DMStartClass.cl";
+		public const string KeMMaC2DMStartClassFile = "dalriVioC2DMStartClass.cl";
 		[Register ("keMMaDeviceID")]
-		public const string KeMMaDeviceID = (string) "dalriVio_DeviceID";
+		public const string KeMMaDeviceID = "dalriVio_DeviceID";
 		[Register ("keMMaError")]
-		public const string KeMMaError = (string) "error_dalriVio";
+		public const string KeMMaError = "error_dalriVio";
 		[Register ("keMMaGCMSenderId")]
-		public const string KeMMaGCMSenderId = (string) "dalriVioGCMSenderId";
+		public const string KeMMaGCMSenderId = "dalriVioGCMSenderId";
 		[Register ("keMMaIconNotification")]
-		public const string KeMMaIconNotification = (string) "dalriVioNotificationIdIconString";
+		public const string KeMMaIconNotification = "dalriVioNotificationIdIconString";
 		[Register ("keMMaInternalData")]
-		public const string KeMMaInternalData = (string) "dalriVio_Internal_Data";
+		public const string KeMMaInternalData = "dalriVio_Internal_Data";
 		[Register ("keMMaInternalID")]
-		public const string KeMMaInternalID = (string) "dalriVio_Internal_ID";
+		public const string KeMMaInternalID = "dalriVio_Internal_ID";
 		[Register ("keMMaLastDisabledApi")]
-		public const string KeMMaLastDisabledApi = (string) "dalriVio_Last_Disabled_API";
+		public const string KeMMaLastDisabledApi = "dalriVio_Last_Disabled_API";
 		[Register ("keMMaLastPushId")]
-		public const string KeMMaLastPushId = (string) "keMMaLastPushId";
+		public const string KeMMaLastPushId = "keMMaLastPushId";
 		[Register ("keMMaNotification")]
-		public const string KeMMaNotification = (string) "dalriVio_new_notification";
+		public const string KeMMaNotification = "dalriVio_new_notification";
 		[Register ("keMMaNotificationId")]
-		public const string KeMMaNotificationId = (string) "dalriVioNotificationId";
+		public const string KeMMaNotificationId = "dalriVioNotificationId";
 		[Register ("keMMaNotificationMessage")]
-		public const string KeMMaNotificationMessage = (string) "dalriVioNotificationMessage";
+		public const string KeMMaNotificationMessage = "dalriVioNotificationMessage";
 		[Register ("keMMaNotificationProductId")]
-		public const string KeMMaNotificationProductId = (string) "dalriVioNotificationProductId";
+		public const string KeMMaNotificationProductId = "dalriVioNotificationProductId";
 		[Register ("keMMaNotificationRichPictureUrl")]
-		public const string KeMMaNotificationRichPictureUrl = (string) "dalriVioNotificationRichPictureUrl";
+		public const string KeMMaNotificationRichPictureUrl = "dalriVioNotificationRichPictureUrl";
 		[Register ("keMMaNotificationUrl")]
-		public const string KeMMaNotificationUrl = (string) "dalriVioNotificationUrl";
+		public const string KeMMaNotificationUrl = "dalriVioNotificationUrl";
 		[Register ("keMMaPushClass")]
-		public const string KeMMaPushClass = (string) "dalriVio_Push_class";
+		public const string KeMMaPushClass = "dalriVio_Push_class";
 		[Register ("keMMaPushPending")]
-		public const string KeMMaPushPending = (string) "dalriVioPushPending";
+		public const string KeMMaPushPending = "dalriVioPushPending";
 		[Register ("keMMaPushSound")]
-		public const string KeMMaPushSound = (string) "dalriVioPushSound";
+		public const string KeMMaPushSound = "dalriVioPushSound";
 		[Register ("keMMaPushTokenRegistered")]
-		public const string KeMMaPushTokenRegistered = (string) "dalriVio_Push_Token_Registered";
+		public const string KeMMaPushTokenRegistered = "dalriVio_Push_Token_Registered";
 		[Register ("keMMaShowCustomNotification")]
-		public const string KeMMaShowCustomNotification = (string) "dalriVioShowCustomNotification";
+		public const string KeMMaShowCustomNotification = "dalriVioShowCustomNotification";
 		[Register ("keMMaStartFromNotification")]
-		public const string KeMMaStartFromNotification = (string) "dalriVioStartFromNotification";
+		public const string KeMMaStartFromNotification = "dalriVioStartFromNotification";
 		[Register ("keMMaUUID")]
-		public const string KeMMaUUID = (string) "dalriVio_GoogleAID";
+		public const string KeMMaUUID = "dalriVio_GoogleAID";
 		[Register ("keMMaUserID")]
-		public const string KeMMaUserID = (string) "dalriVio_UserID";
+		public const string KeMMaUserID = "dalriVio_UserID";
 		[Register ("keMMaUserMail")]
-		public const string KeMMaUserMail = (string) "dalriVio_User_Mail";
+		public const string KeMMaUserMail = "dalriVio_User_Mail";
 		[Register ("keMMaidPushSeen")]
-		public const string KeMMaidPushSeen = (string) "dalriVio_id_Push_Seen.list";
+		public const string KeMMaidPushSeen = "dalriVio_id_Push_Seen.list";
 	}
 }
