@@ -233,10 +233,9 @@ namespace syriMex
 		{
 			DalriVioRate __this = Java.Lang.Object.GetObject<DalriVioRate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			AlertDialog.Builder p0 = Java.Lang.Object.GetObject<AlertDialog.Builder> (native_p0, JniHandleOwnership.DoNotTransfer);
-			// Set-methods return an DalriVioRate so calls can be chained; the result is passed back to
+			// Set-methods return a DalriVioRate so calls can be chained; the result is passed back to
 			// Java as a new local ref.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetCustomDialog (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SetCustomDialog (p0));
 		}
 
 		[Register ("setCustomDialog", "(Landroid/app/AlertDialog$Builder;)Lcom/dalrivio/android/dalriVioRate;", "GetSetCustomDialog_Landroid_app_AlertDialog_Builder_Handler")]
@@ -247,12 +246,9 @@ namespace syriMex
 
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (p0);
-			DalriVioRate __ret;
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setCustomDialog_Landroid_app_AlertDialog_Builder_, args), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomDialog", "(Landroid/app/AlertDialog$Builder;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setCustomDialog_Landroid_app_AlertDialog_Builder_, args), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomDialog", "(Landroid/app/AlertDialog$Builder;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetSetNotShowCallback_Lcom_dalrivio_android_dalriVioRate_NotShowCallback_Handler ()
@@ -266,8 +262,7 @@ namespace syriMex
 		{
 			DalriVioRate __this = Java.Lang.Object.GetObject<DalriVioRate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			INotShowCallback p0 = Java.Lang.Object.GetObject<INotShowCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetNotShowCallback (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SetNotShowCallback (p0));
 		}
 
 		[Register ("setNotShowCallback", "(Lcom/dalrivio/android/dalriVioRate$NotShowCallback;)Lcom/dalrivio/android/dalriVioRate;", "GetSetNotShowCallback_Lcom_dalrivio_android_dalriVioRate_NotShowCallback_Handler")]
@@ -278,12 +273,9 @@ namespace syriMex
 
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (p0);
-			DalriVioRate __ret;
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setNotShowCallback_Lcom_dalrivio_android_dalriVioRate_NotShowCallback_, args), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotShowCallback", "(Lcom/dalrivio/android/dalriVioRate$NotShowCallback;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setNotShowCallback_Lcom_dalrivio_android_dalriVioRate_NotShowCallback_, args), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotShowCallback", "(Lcom/dalrivio/android/dalriVioRate$NotShowCallback;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetSetOnCancelListener_Landroid_content_DialogInterface_OnCancelListener_Handler ()
@@ -297,8 +289,7 @@ namespace syriMex
 		{
 			DalriVioRate __this = Java.Lang.Object.GetObject<DalriVioRate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IDialogInterfaceOnCancelListener p0 = Java.Lang.Object.GetObject<IDialogInterfaceOnCancelListener> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetOnCancelListener (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SetOnCancelListener (p0));
 		}
 
 		[Register ("setOnCancelListener", "(Landroid/content/DialogInterface$OnCancelListener;)Lcom/dalrivio/android/dalriVioRate;", "GetSetOnCancelListener_Landroid_content_DialogInterface_OnCancelListener_Handler")]
@@ -309,12 +300,9 @@ namespace syriMex
 
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (p0);
-			DalriVioRate __ret;
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setOnCancelListener_Landroid_content_DialogInterface_OnCancelListener_, args), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnCancelListener", "(Landroid/content/DialogInterface$OnCancelListener;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setOnCancelListener_Landroid_content_DialogInterface_OnCancelListener_, args), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnCancelListener", "(Landroid/content/DialogInterface$OnCancelListener;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetSetOnClickListener_Landroid_content_DialogInterface_OnClickListener_Handler ()
@@ -328,8 +316,7 @@ namespace syriMex
 		{
 			DalriVioRate __this = Java.Lang.Object.GetObject<DalriVioRate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IDialogInterfaceOnClickListener p0 = Java.Lang.Object.GetObject<IDialogInterfaceOnClickListener> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetOnClickListener (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SetOnClickListener (p0));
 		}
 
 		[Register ("setOnClickListener", "(Landroid/content/DialogInterface$OnClickListener;)Lcom/dalrivio/android/dalriVioRate;", "GetSetOnClickListener_Landroid_content_DialogInterface_OnClickListener_Handler")]
@@ -340,12 +327,9 @@ namespace syriMex
 
 			JValue* args = stackalloc JValue [1];
 			args [0] = new JValue (p0);
-			DalriVioRate __ret;
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setOnClickListener_Landroid_content_DialogInterface_OnClickListener_, args), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnClickListener", "(Landroid/content/DialogInterface$OnClickListener;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+				return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_setOnClickListener_Landroid_content_DialogInterface_OnClickListener_, args), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnClickListener", "(Landroid/content/DialogInterface$OnClickListener;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetSetShowAfterUpdateVersion_ZHandler ()
@@ -390,8 +374,7 @@ namespace syriMex
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 			string p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WhitCustomMessage (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.WhitCustomMessage (p0, p1, p2, p3, p4));
 		}
 
 		[Register ("whitCustomMessage", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/dalrivio/android/dalriVioRate;", "GetWhitCustomMessage_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
@@ -414,12 +397,9 @@ namespace syriMex
 				args [2] = new JValue (native_p2);
 				args [3] = new JValue (native_p3);
 				args [4] = new JValue (native_p4);
-				DalriVioRate __ret;
 				if (GetType () == ThresholdType)
-					__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_whitCustomMessage_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
-				else
-					__ret = Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "whitCustomMessage", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+					return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallObjectMethod (Handle, id_whitCustomMessage_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, args), JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<DalriVioRate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "whitCustomMessage", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/dalrivio/android/dalriVioRate;"), args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The five strings are local refs created above; they are deleted here even when
 				// the call throws, so repeated calls do not exhaust the JNI local reference table.
