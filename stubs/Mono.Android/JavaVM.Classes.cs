@@ -1,6 +1,6 @@
 // Stand-in (see README.md): the Java classes of the stand-in world. The java.* and android.* classes
-// the binding and its callers use, and the SDK's side with the members listed in
-// ../shared/sdk-surface.txt, written from what the binding and the issues say they do.
+// the binding and its callers use, and the SDK's side with the members the binding calls, written
+// from what the binding says they do.
 using System;
 using System.Collections.Generic;
 using System.Linq;
