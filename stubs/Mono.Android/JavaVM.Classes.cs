@@ -223,7 +223,7 @@ namespace Java.Interop {
 		static void SdkEnum (string name, string constants)
 		{
 			var cls = Sdk (name, "java/lang/Enum");
-			var all = constants.Split (' ').Select ((c, i) => cls.Statics [c] = new JObject (cls, c) { ["ordinal"] = i }).ToArray ();
+			var all = constants.Split (' ').Select (c => cls.Statics [c] = new JObject (cls, c)).ToArray ();
 			var array = "[L" + name + ";";
 			cls.M ("values", "()" + array, (o, a) => new JObject (Class (array), all.ToArray<object> ()))
 				.M ("valueOf", "(Ljava/lang/String;)L" + name + ";", (o, a) => cls.Statics.TryGetValue (Text (a [0]) ?? "", out var constant) ? constant
